@@ -53,9 +53,8 @@ namespace BaltieProject
             // system settings; text that is not a number throws FormatException and null input
             // gives 0.
             float stranav = Convert.ToSingle(Console.ReadLine());
-            float obvod = stranav * 6;
 
-            XConsoleUtility.Write("Obvod je:" + obvod);
+            XConsoleUtility.Write("Obvod je:" + stranav * 6);
 
             XConsoleUtility.WaitForKey();
         }
