@@ -52,9 +52,9 @@ namespace BaltieProject
             // Convert.ToSingle parses with the current culture, so the decimal separator follows
             // system settings; text that is not a number throws FormatException and null input
             // gives 0.
-            float stranav = Convert.ToSingle(Console.ReadLine());
+            float strana = Convert.ToSingle(Console.ReadLine());
 
-            XConsoleUtility.Write("Obvod je:" + stranav * 6);
+            XConsoleUtility.Write("Obvod je:" + strana * 6);
 
             XConsoleUtility.WaitForKey();
         }
